@@ -1,0 +1,2 @@
+#:project ../src
+System.Console.WriteLine( System.Reflection.Assembly.Load( "Program" ).GetName().Version );
